@@ -1,0 +1,71 @@
+using System;
+using System.Data.SqlClient;
+using Xunit;
+
+namespace SecretariatModel.Tests
+{
+    /// <summary>
+    /// The letter id handed on in links (job J5) and the details kept of an error (job J7).
+    /// </summary>
+    public class LetterLinkAndErrorTests
+    {
+        [Fact]
+        public void EnLetterIdRoundTripsThroughDecrypt()
+        {
+            Guid id = Guid.NewGuid();
+            LettersModel letter = new LettersModel { GLetterID = id };
+
+            Assert.Equal(id.ToString().Replace('-', 'x'), letter.EnLetterID);
+            Assert.Equal(id.ToString(), EncryptDecryptQueryString.Decrypt(letter.EnLetterID, "key"));
+        }
+
+        [Fact]
+        public void CustomDetailKeepsTheErrorIdOfACustomException()
+        {
+            CustomException thrown = Assert.Throws<CustomException>(() => Throw((CustomError)12));
+            CustomDetail detail = new CustomDetail(thrown);
+
+            Assert.Equal(ExceptionType.CustomException, detail.ExceptionType);
+            Assert.Equal((CustomError)12, detail.ErrorId);
+            Assert.Equal(thrown.Message, detail.cMessage);
+            Assert.Equal(thrown.Source, detail.Source);
+        }
+
+        [Fact]
+        public void CustomDetailOfAPlainExceptionKeepsMessageAndSource()
+        {
+            Exception thrown = Assert.Throws<InvalidOperationException>(() => Throw(new InvalidOperationException("broken")));
+            CustomDetail detail = new CustomDetail(thrown);
+
+            Assert.Equal(ExceptionType.Exception, detail.ExceptionType);
+            Assert.Equal("broken", detail.cMessage);
+            Assert.Equal(thrown.Source, detail.Source);
+            Assert.Null(detail.Server);
+        }
+
+        [Fact]
+        public void CustomDetailOfASqlExceptionKeepsServerNumberAndCode()
+        {
+            SqlException thrown = Assert.Throws<SqlException>(() =>
+                new SqlConnection("Data Source=tcp:127.0.0.1,1;Connect Timeout=3").Open());
+            CustomDetail detail = new CustomDetail(thrown);
+
+            Assert.Equal(ExceptionType.SqlException, detail.ExceptionType);
+            Assert.Equal(thrown.Message, detail.cMessage);
+            Assert.Equal(thrown.Server, detail.Server);
+            Assert.Equal(thrown.Procedure, detail.Procedure);
+            Assert.Equal(thrown.Number, detail.Number);
+            Assert.Equal(thrown.ErrorCode, detail.ErrorCode);
+        }
+
+        private static void Throw(CustomError errorId)
+        {
+            throw new CustomException(errorId);
+        }
+
+        private static void Throw(Exception exp)
+        {
+            throw exp;
+        }
+    }
+}
