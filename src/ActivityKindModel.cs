@@ -24,14 +24,12 @@ namespace SecretariatModel
         private int _ActivityKind;
 
         /// <summary>
-        /// The setter stores five times the value and the getter divides it back, so 7 is stored as
-        /// 35 and read back as 7. Values above int.MaxValue / 5 wrap around in the default
-        /// unchecked context and will not read back as written.
+        /// Stores the value as set, and reads it back unchanged.
         /// </summary>
         public int ActivityKind
         {
-            get { return _ActivityKind / 5; }
-            set { _ActivityKind = value * 5; }
+            get { return _ActivityKind; }
+            set { _ActivityKind = value; }
         }
 
         private string _ActivityKindName;

@@ -39,8 +39,8 @@ namespace SecretariatModel
 		}
         /// <summary>
         /// The getter ignores the stored field and recomputes the value from FormName. It returns
-        /// only the second dot-separated segment, so "A.B" gives "B", "A.B.C" also gives "B", and
-        /// "Form1" comes back unchanged. A null FormName throws NullReferenceException.
+        /// the last dot-separated segment, so "A.B" gives "B", "A.B.C" gives "C", and "Form1"
+        /// comes back unchanged. A null FormName throws NullReferenceException.
         /// </summary>
         public string FormNameWithoutNameSpace
         {
@@ -54,7 +54,7 @@ namespace SecretariatModel
                 result = FormName.Split(stringSeparators, StringSplitOptions.None);
 
                 if (result.Length > 1)
-                    FormNameName = result[1];
+                    FormNameName = result[result.Length - 1];
 
                 return FormNameName;
             }

@@ -20,14 +20,13 @@ namespace SecretariatModel
         public string MessageStatusCode { get; set; }
 
         /// <summary>
-        /// "hh" is the 12-hour clock with no AM/PM marker, so 14:05 and 02:05 both display as
-        /// "02:05".
+        /// "HH" is the 24-hour clock, so 14:05 displays as "14:05".
         /// </summary>
         public string ShamsiMessageTime 
         { 
             get 
             {
-               return MessageDate.ToString("hh:mm");
+               return MessageDate.ToString("HH:mm");
             } 
         
         }//end

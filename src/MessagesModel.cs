@@ -84,11 +84,11 @@ namespace SecretariatModel
          }
          public string SenderTypeName { get; set; }
          /// <summary>
-         /// "hh" is a 12-hour clock with no AM/PM marker, so 14:30 and 02:30 both show as "02:30".
+         /// "HH" is the 24-hour clock, so 14:30 shows as "14:30".
          /// </summary>
          public string ShamsiMessageTime {
              get {
-                 return MessageDate.ToString("hh:mm");
+                 return MessageDate.ToString("HH:mm");
              }
          }
     }

@@ -53,6 +53,8 @@ namespace SecretariatModel.Tests
         {
             yield return Row(() => new LettersModel { DabirDate = NowRuz }.ShamsiDabirTime, "14:05");
             yield return Row(() => new ErjahModel { ErjahDate = NowRuz }.ShamsiErjahTime, "14:05");
+            yield return Row(() => new MessagesModel { MessageDate = NowRuz }.ShamsiMessageTime, "14:05");
+            yield return Row(() => new MessageBoxModel { MessageDate = NowRuz }.ShamsiMessageTime, "14:05");
             yield return Row(() => new ImprestModel { RequestDate = NowRuz }.ShamsiRequestDateTime, "1403/01/01 14:05");
         }
 
