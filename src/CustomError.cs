@@ -1,12 +1,9 @@
-using System;
-
 namespace SecretariatModel
 {
     /// <summary>
     /// Identifier of a custom error, carried by CustomException and CustomDetail. Callers pass
     /// the error's number cast to this type.
     /// </summary>
-    [Serializable()]
     public enum CustomError
     {
     }
