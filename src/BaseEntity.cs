@@ -6,6 +6,7 @@ namespace SecretariatModel
     /// Common base for most models. It carries the current using unit's Guid, which is set per
     /// record and not validated here.
     /// </summary>
+    [Serializable]
     public class BaseEntity
     {
         /// <summary>

@@ -12,8 +12,7 @@ namespace SecretariatModel
         #region Fields (8)
 
         /// <summary>
-        /// Serialization captures these private fields. It works only if BaseEntity is serializable
-        /// too.
+        /// Serialization captures these private fields; BaseEntity is serializable too.
         /// </summary>
         private string m_Message;
         private CustomError m_ErrorId;

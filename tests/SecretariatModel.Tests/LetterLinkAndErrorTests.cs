@@ -1,11 +1,13 @@
 using System;
 using System.Data.SqlClient;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
 
 namespace SecretariatModel.Tests
 {
     /// <summary>
-    /// The letter id handed on in links (job J5) and the details kept of an error (job J7).
+    /// The letter id handed on in links (job J5) and the details kept of an error (jobs J7 and J9).
     /// </summary>
     public class LetterLinkAndErrorTests
     {
@@ -56,6 +58,25 @@ namespace SecretariatModel.Tests
             Assert.Equal(thrown.Procedure, detail.Procedure);
             Assert.Equal(thrown.Number, detail.Number);
             Assert.Equal(thrown.ErrorCode, detail.ErrorCode);
+        }
+
+        [Fact]
+        public void CustomDetailSurvivesBinaryFormatterRoundTrip()
+        {
+            CustomException thrown = Assert.Throws<CustomException>(() => Throw((CustomError)9));
+            CustomDetail detail = new CustomDetail(thrown);
+            MemoryStream stream = new MemoryStream();
+#pragma warning disable SYSLIB0011
+            BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Serialize(stream, detail);
+            stream.Position = 0;
+            CustomDetail copy = (CustomDetail)formatter.Deserialize(stream);
+#pragma warning restore SYSLIB0011
+
+            Assert.Equal(ExceptionType.CustomException, copy.ExceptionType);
+            Assert.Equal((CustomError)9, copy.ErrorId);
+            Assert.Equal(detail.cMessage, copy.cMessage);
+            Assert.Equal(detail.Source, copy.Source);
         }
 
         private static void Throw(CustomError errorId)
