@@ -6,7 +6,7 @@ using static SecretariatModel.Tests.DisplayDateTests;
 namespace SecretariatModel.Tests
 {
     /// <summary>
-    /// Codes and the Persian titles the models map them to, known and unknown (job J4).
+    /// Codes and the Persian titles the models map them to, known and unknown.
     /// </summary>
     public class CodeTitleTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace SecretariatModel.Tests
 {
     /// <summary>
-    /// Persian dates, their guards and times of day, as the models show them (jobs J1 to J3).
+    /// Persian dates, their guards and times of day, as the models show them.
     /// </summary>
     public class DisplayDateTests
     {

@@ -3,7 +3,7 @@ using Xunit;
 namespace SecretariatModel.Tests
 {
     /// <summary>
-    /// Form names without their namespace (job J6) and stored activity kinds (job J8).
+    /// Form names without their namespace and stored activity kinds.
     /// </summary>
     public class FormNameAndStoredCodeTests
     {

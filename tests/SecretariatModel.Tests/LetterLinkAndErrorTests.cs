@@ -7,7 +7,7 @@ using Xunit;
 namespace SecretariatModel.Tests
 {
     /// <summary>
-    /// The letter id handed on in links (job J5) and the details kept of an error (jobs J7 and J9).
+    /// The letter id handed on in links and the details kept of an error.
     /// </summary>
     public class LetterLinkAndErrorTests
     {
