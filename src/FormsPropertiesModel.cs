@@ -46,7 +46,7 @@ namespace SecretariatModel
         {
             get
             {
-                string FormNameName = FormName;
+                string nameWithoutNameSpace = FormName;
 
                 string[] stringSeparators = new string[] { "." };
                 string[] result;
@@ -54,9 +54,9 @@ namespace SecretariatModel
                 result = FormName.Split(stringSeparators, StringSplitOptions.None);
 
                 if (result.Length > 1)
-                    FormNameName = result[result.Length - 1];
+                    nameWithoutNameSpace = result[result.Length - 1];
 
-                return FormNameName;
+                return nameWithoutNameSpace;
             }
             set { _FormNameWithoutNameSpace = value; }
         }

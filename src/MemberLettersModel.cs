@@ -47,20 +47,20 @@ namespace SecretariatModel
         /// </summary>
         public string StatusName { 
             get {
-                  string m_StatusName = "";
+                  string statusName = "";
                   switch (_Status)
                   {
                       case   "1":
-                          m_StatusName = "چاپ نشده";
+                          statusName = "چاپ نشده";
                           break;
                       case "2":
-                          m_StatusName = "چاپ شده";
+                          statusName = "چاپ شده";
                           break;
                       case "3":
-                          m_StatusName = "تاييد شده";
+                          statusName = "تاييد شده";
                           break;
                   }
-                  return m_StatusName;
+                  return statusName;
             } 
         }
         /// <summary>

@@ -188,10 +188,10 @@ namespace SecretariatModel
         public string ActivityName { 
             get 
             {
-                string m_Name = "";
-                if (_ActivityKind == "0") m_Name = "چيني و بلور و لوستر فروشي";
-                if (_ActivityKind == "1") m_Name = "توليدي لوستر";
-                return m_Name;
+                string activityName = "";
+                if (_ActivityKind == "0") activityName = "چيني و بلور و لوستر فروشي";
+                if (_ActivityKind == "1") activityName = "توليدي لوستر";
+                return activityName;
             } 
         }
         private string _SerialShenasname;
